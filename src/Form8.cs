@@ -30,7 +30,6 @@ namespace PCL6115EV
             // Row height 30 must match the e.Index * 30 offset used when the list is dropped down.
             cb_pmd.ItemHeight = 30;
 
-            cb_pmd.DrawItem += new DrawItemEventHandler(comboBox1_DrawItem);
             for (int i = cb_pmd.Items.Count; i < this.imageList1.Images.Count; i++)
             {
                 cb_pmd.Items.Add("");
