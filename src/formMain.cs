@@ -68,7 +68,6 @@ namespace PCL6115EV
 
         private void SetRow(int idx, uint data)
         {
-            RegV[idx] = data;
             listView1.Items[idx].SubItems[1].Text = data.ToString("X8");
         }
 
