@@ -65,9 +65,9 @@ namespace PCL6115EV
             numBytesToWrite = 3;
             numBytesWritten = 0;
             ret = ftHandle.Write(ftCommandSet, (int)numBytesToWrite, ref numBytesWritten);
-            // From here on, failures return without closing the device, so it stays open.
             if (ret != FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
             {
+                ftHandle.Close();
                 return ret;
             }
 
@@ -78,6 +78,7 @@ namespace PCL6115EV
             ret = ftHandle.Write(ftCommandSet, (int)numBytesToWrite, ref numBytesWritten);
             if (ret != FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
             {
+                ftHandle.Close();
                 return ret;
             }
 
@@ -88,6 +89,7 @@ namespace PCL6115EV
             ret = ftHandle.Write(ftCommandSet, (int)numBytesToWrite, ref numBytesWritten);
             if (ret != FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
             {
+                ftHandle.Close();
                 return ret;
             }
 
@@ -136,6 +138,8 @@ namespace PCL6115EV
             FTD2XX_NET.FTDI.FT_STATUS ret = FTD2XX_NET.FTDI.FT_STATUS.FT_OK;
             uint RxBytes = 0x00;
             uint OldRxBytes = 0;
+            uint chunkBytes = 0;
+            int waitCnt = 0;
                 //受信バイト数＝０　もしくは　いつまでも変化する場合は待つ
             do
             {
@@ -146,22 +150,30 @@ namespace PCL6115EV
                 {
                     return ret;
                 }
+                // No byte within the 1000 ms read timeout (100 passes of 10 ms) is an error.
+                if ((RxBytes == 0) && (++waitCnt >= 100))
+                {
+                    return FTD2XX_NET.FTDI.FT_STATUS.FT_OTHER_ERROR;
+                }
             }
             while ((OldRxBytes != RxBytes) || (RxBytes == 0));
 
                 //受信ＢYＴＥＳ＝０になるまで受信
+            numBytesRead = 0;
             do
             {
                 Thread.Sleep(0);
                 OldRxBytes = RxBytes;
-                // Reads exactly the bytes counted. dataBuffer must hold them, and each pass writes
-                // again from index 0, so if more bytes arrive, earlier data is overwritten and
-                // numBytesRead holds only the last chunk.
-                ret = ftHandle.Read(dataBuffer, OldRxBytes, ref numBytesRead);
+                // Reads exactly the bytes counted and puts them after those already read, so
+                // dataBuffer must hold them all; numBytesRead counts every chunk.
+                byte[] chunk = new byte[OldRxBytes];
+                ret = ftHandle.Read(chunk, OldRxBytes, ref chunkBytes);
                 if (ret != FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
                 {
                     return ret;
                 }
+                Array.Copy(chunk, 0, dataBuffer, numBytesRead, chunkBytes);
+                numBytesRead += chunkBytes;
                 ret = ftHandle.GetRxBytesAvailable(ref RxBytes);
                     
                 if (ret != FTD2XX_NET.FTDI.FT_STATUS.FT_OK)

@@ -54,7 +54,7 @@ namespace PCL6115EV.Tests
         }
 
         [Fact]
-        public void Read_STATUS_ReadsBothStatusWords()
+        public void Read_STATUS_ReadsBothStatusWords_AndAReadWithNoReplyTimesOut()
         {
             accessPCL pcl = Open("S0=8001,S1=0021");
             uint stx = 0;
@@ -62,6 +62,13 @@ namespace PCL6115EV.Tests
             Assert.Equal(0x8001u, stx);
             pcl.Read_STATUS(ref stx, 1);
             Assert.Equal(0x21u, stx);
+
+            // Nothing was sent, so no reply comes: the read gives up after its 1000 ms timeout.
+            byte[] buffer = new byte[16];
+            uint read = 0;
+            var reading = System.Threading.Tasks.Task.Run(() => new clsFTDI().LSI_Read(ref buffer, ref read));
+            Assert.True(reading.Wait(5000));
+            Assert.Equal(FTDI.FT_STATUS.FT_OTHER_ERROR, reading.Result);
         }
 
         [Fact]
