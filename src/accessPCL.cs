@@ -489,13 +489,16 @@ namespace PCL6115EV
         public FTD2XX_NET.FTDI.FT_STATUS InitPCL6115EV()
         {
 
-            // The status of both writes is ignored; this always returns FT_OK.
             FTD2XX_NET.FTDI.FT_STATUS ret = FTD2XX_NET.FTDI.FT_STATUS.FT_OK;
 
             // The 0x9C write goes before the 0x9D write; each is a separate USB write with OutCnt
-            // 0.
-            InitPCL6115EV_sub(0x9C, 0x00000002);
-            InitPCL6115EV_sub(0x9D, 0x80001D40);
+            // 0. A failed write stops here and its status is returned.
+            ret = InitPCL6115EV_sub(0x9C, 0x00000002);
+            if (ret != FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
+            {
+                return ret;
+            }
+            ret = InitPCL6115EV_sub(0x9D, 0x80001D40);
             return ret;
         }
 

@@ -50,6 +50,10 @@ namespace PCL6115EV.Tests
             Assert.True(clsFTDI.ftHandle.IsOpen);
             Assert.Equal(0x00000002u, Board(0xDC));
             Assert.Equal(0x80001D40u, Board(0xDD));
+
+            // A failed write is returned, not FT_OK.
+            new clsFTDI().LSI_Close();
+            Assert.Equal(FTDI.FT_STATUS.FT_DEVICE_NOT_OPENED, new accessPCL().InitPCL6115EV());
         }
 
         [Fact]
