@@ -27,7 +27,7 @@ namespace PCL6115EV
         {
             cb_pmd.DropDownStyle = ComboBoxStyle.DropDownList;
             cb_pmd.DrawMode = DrawMode.OwnerDrawFixed;
-            // Row height 30 must match the e.Index * 30 offset used when the list is dropped down.
+            // Each row of the dropped-down list is 30 high and holds one PMD image.
             cb_pmd.ItemHeight = 30;
 
             for (int i = cb_pmd.Items.Count; i < this.imageList1.Images.Count; i++)
@@ -53,7 +53,7 @@ namespace PCL6115EV
             e.DrawBackground();
             if (e.Index >= 0)
             {
-                imageList1.Draw(e.Graphics, 3, e.Index * 30, e.Index);
+                imageList1.Draw(e.Graphics, 3, e.Bounds.Y, e.Index);
             }
             e.DrawFocusRectangle();
         }
