@@ -29,12 +29,14 @@ namespace PCL6115EV
         private void formMain_Load(object sender, EventArgs e)
         {
             FTD2XX_NET.FTDI.FT_STATUS ret = hFTDI.LSI_Open(USB_DESCRIPTION);
+            if (ret == FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
+            {
+                ret = pcl.InitPCL6115EV();
+            }
             if (ret != FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
             {
                 MessageBox.Show("USB open error : " + ret.ToString(), this.Text);
-                return;
             }
-            pcl.InitPCL6115EV();
         }
 
         private void formMain_FormClosed(object sender, FormClosedEventArgs e)
@@ -77,6 +79,7 @@ namespace PCL6115EV
             uint regX = 0;
             uint regY = 0;
             int jsel = JSel;
+            FTD2XX_NET.FTDI.FT_STATUS ret;
 
             JSel = 0;
             if (jsel == 1)      //Form8,Form9の値を書込み
@@ -85,11 +88,16 @@ namespace PCL6115EV
             }
             if (gidx < 2)
             {
-                pcl.Read_STATUS(ref regX, gidx);
+                ret = pcl.Read_STATUS(ref regX, gidx);
             }
             else
             {
-                pcl.Read_REG(ref regX, ref regY, RegR[gidx]);
+                ret = pcl.Read_REG(ref regX, ref regY, RegR[gidx]);
+            }
+            if (ret != FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
+            {
+                MessageBox.Show("USB read error : " + ret.ToString(), this.Text);
+                return;
             }
             SetRow(gidx, regX);
             if (jsel == 1)
@@ -122,7 +130,12 @@ namespace PCL6115EV
         //Read
         private void button1_Click(object sender, EventArgs e)
         {
-            pcl.ReadAllData(ref RegR, ref ReadF, RegR.Length, 1, ref RegV);
+            FTD2XX_NET.FTDI.FT_STATUS ret = pcl.ReadAllData(ref RegR, ref ReadF, RegR.Length, 1, ref RegV);
+            if (ret != FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
+            {
+                MessageBox.Show("USB read error : " + ret.ToString(), this.Text);
+                return;
+            }
             for (int i = 0; i < RegV.Length; i++)
             {
                 SetRow(i, RegV[i]);
