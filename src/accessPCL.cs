@@ -40,60 +40,60 @@ namespace PCL6115EV
         public FTD2XX_NET.FTDI.FT_STATUS Read_STATUS(ref uint STX, int subS)
         {
             FTD2XX_NET.FTDI.FT_STATUS ret = FTD2XX_NET.FTDI.FT_STATUS.FT_OK;
-            byte[] NoOfBytes = new byte[1024];
+            byte[] dataBuffer = new byte[1024];
             int ibyte = 0;
             uint readByte = 0;
 
-            NoOfBytes[ibyte] = 128;
+            dataBuffer[ibyte] = 128;
             ibyte++;        //＃Rd
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        //＃Wr
-            NoOfBytes[ibyte] = 11;
+            dataBuffer[ibyte] = 11;
             ibyte++;        //常時１１
 
-            NoOfBytes[ibyte] = 53;
+            dataBuffer[ibyte] = 53;
             ibyte++;        //コード(STX)
 
-            NoOfBytes[ibyte] = 2;
+            dataBuffer[ibyte] = 2;
             ibyte++;        //InCnt(IN2)
 
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        //InStart
 
             // subS picks between OutCnt 17 and 49; any non-zero value gives 49.
             if (subS == 0)
             {
-                NoOfBytes[ibyte] = 17;
+                dataBuffer[ibyte] = 17;
             }
             else
             {
-                NoOfBytes[ibyte] = 49;
+                dataBuffer[ibyte] = 49;
             }
             ibyte++;        //OutCnt(OUT1)
 
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        //  outstart
 
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        //  必ず００
 
-            NoOfBytes[ibyte] = 128;
+            dataBuffer[ibyte] = 128;
             ibyte++;        //  Sq
-            NoOfBytes[ibyte] = 8;
+            dataBuffer[ibyte] = 8;
             ibyte++;        //  Skipcnt
-            NoOfBytes[ibyte] = 11;
+            dataBuffer[ibyte] = 11;
             ibyte++;        //  End-S
 
             // Sends one packet and blocks in LSI_Read until the reply stops growing, so each call
             // is one full round trip.
-            ret = this.hFTDI.LSI_Write(NoOfBytes, ibyte);
+            ret = this.hFTDI.LSI_Write(dataBuffer, ibyte);
             if (ret == FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
             {
-                ret = this.hFTDI.LSI_Read(ref NoOfBytes, ref readByte);
+                ret = this.hFTDI.LSI_Read(ref dataBuffer, ref readByte);
             }
             // The reply's status word is bytes 1 and 2, low byte first; byte 0 is not used. If
             // LSI_Read fails, STX is still set from whatever the buffer holds.
-            STX = (uint)(NoOfBytes[2] * 0x100 + NoOfBytes[1]);
+            STX = (uint)(dataBuffer[2] * 0x100 + dataBuffer[1]);
 
             return ret;
         }
@@ -102,64 +102,64 @@ namespace PCL6115EV
         public FTD2XX_NET.FTDI.FT_STATUS Read_REG(ref uint REGX, ref uint REGY, int comm)
         {
             FTD2XX_NET.FTDI.FT_STATUS ret = FTD2XX_NET.FTDI.FT_STATUS.FT_OK;
-            byte[] NoOfBytes = new byte[1024];
+            byte[] dataBuffer = new byte[1024];
             int ibyte = 0;
             uint readByte = 0;
 
-            NoOfBytes[ibyte] = 128;
+            dataBuffer[ibyte] = 128;
             ibyte++;        //＃Rd
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        //＃Wr
-            NoOfBytes[ibyte] = 11;
+            dataBuffer[ibyte] = 11;
             ibyte++;        //常時１１
 
-            NoOfBytes[ibyte] = 53;
+            dataBuffer[ibyte] = 53;
             ibyte++;        //コード(STX)
 
-            NoOfBytes[ibyte] = 5;
+            dataBuffer[ibyte] = 5;
             ibyte++;        //InCnt(IN2)
 
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        //InStart
 
-            NoOfBytes[ibyte] = 1;
+            dataBuffer[ibyte] = 1;
             ibyte++;        //OutCnt(OUT1)
 
             // comm is cut to its low byte by the cast; the caller must pass a pointer code in
             // 0..255.
-            NoOfBytes[ibyte] = (byte)comm;
+            dataBuffer[ibyte] = (byte)comm;
             ibyte++;        // Pointer=Read
 
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        // OutStart(Not:0x00)
 
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        // FILL
 
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        // FIll
 
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        // FILL
 
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        // FILL
 
-            NoOfBytes[ibyte] = 128;
+            dataBuffer[ibyte] = 128;
             ibyte++;        //＃Sq
-            NoOfBytes[ibyte] = 8;
+            dataBuffer[ibyte] = 8;
             ibyte++;        // Skipcnt
-            NoOfBytes[ibyte] = 11;
+            dataBuffer[ibyte] = 11;
             ibyte++;        // End-S
 
-            ret = hFTDI.LSI_Write(NoOfBytes, ibyte);
+            ret = hFTDI.LSI_Write(dataBuffer, ibyte);
             if (ret == FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
             {
-                ret = hFTDI.LSI_Read(ref NoOfBytes, ref readByte);
+                ret = hFTDI.LSI_Read(ref dataBuffer, ref readByte);
             }
             // Four reply bytes from index 2 form the register, low byte first; for
             // 0x44,0x33,0x22,0x11 REGX is 0x11223344. REGY is never assigned.
-            REGX = (uint)((uint)(NoOfBytes[5] * 0x1000000) + (uint)(NoOfBytes[4] * 0x10000) + (uint)(NoOfBytes[3] * 0x100) + (uint)NoOfBytes[2]);
+            REGX = (uint)((uint)(dataBuffer[5] * 0x1000000) + (uint)(dataBuffer[4] * 0x10000) + (uint)(dataBuffer[3] * 0x100) + (uint)dataBuffer[2]);
 
             return ret;
         }
@@ -170,50 +170,50 @@ namespace PCL6115EV
             FTD2XX_NET.FTDI.FT_STATUS ret = FTD2XX_NET.FTDI.FT_STATUS.FT_OK;
             int i;
 
-            byte[] NoOfBytes = new byte[1024];
+            byte[] dataBuffer = new byte[1024];
             int ibyte = 0;
             uint readByte = 0;
 
             //---メインＣＰＵ ステータスｒｅｇ取得
             for (i = 0; i < 2; i++)
             {
-                NoOfBytes[ibyte] = 128;
+                dataBuffer[ibyte] = 128;
                 ibyte++;        //＃Rd
-                NoOfBytes[ibyte] = 0;
+                dataBuffer[ibyte] = 0;
                 ibyte++;        //＃Wr
-                NoOfBytes[ibyte] = 11;
+                dataBuffer[ibyte] = 11;
                 ibyte++;        //常時１１
 
-                NoOfBytes[ibyte] = 53;
+                dataBuffer[ibyte] = 53;
                 ibyte++;        //コード(STX)
 
-                NoOfBytes[ibyte] = 2;
+                dataBuffer[ibyte] = 2;
                 ibyte++;        //InCnt(IN2)
 
-                NoOfBytes[ibyte] = 0;
+                dataBuffer[ibyte] = 0;
                 ibyte++;        //InStart
 
                 if (i == 0)
                 {
-                    NoOfBytes[ibyte] = 17;
+                    dataBuffer[ibyte] = 17;
                 }
                 else
                 {
-                    NoOfBytes[ibyte] = 49;
+                    dataBuffer[ibyte] = 49;
                 }
                 ibyte++;        //OutCnt(OUT1)
 
-                NoOfBytes[ibyte] = 0;
+                dataBuffer[ibyte] = 0;
                 ibyte++;        //  OutStart
 
-                NoOfBytes[ibyte] = 0;
+                dataBuffer[ibyte] = 0;
                 ibyte++;        //  必ず００
 
-                NoOfBytes[ibyte] = 128;
+                dataBuffer[ibyte] = 128;
                 ibyte++;        //  Sq
-                NoOfBytes[ibyte] = 8;
+                dataBuffer[ibyte] = 8;
                 ibyte++;        //  Skipcnt
-                NoOfBytes[ibyte] = 11;
+                dataBuffer[ibyte] = 11;
                 ibyte++;        //  End-S
             }
 
@@ -224,60 +224,60 @@ namespace PCL6115EV
             {
                 if ((AllF == 1) || (ReadF[i] == 1))
                 {
-                    NoOfBytes[ibyte] = 128;
+                    dataBuffer[ibyte] = 128;
                     ibyte++;        //＃Rd
-                    NoOfBytes[ibyte] = 0;
+                    dataBuffer[ibyte] = 0;
                     ibyte++;        //＃Wr
-                    NoOfBytes[ibyte] = 11;
+                    dataBuffer[ibyte] = 11;
                     ibyte++;        //常時１１
 
-                    NoOfBytes[ibyte] = 53;
+                    dataBuffer[ibyte] = 53;
                     ibyte++;        //コード(STX)
 
-                    NoOfBytes[ibyte] = 5;
+                    dataBuffer[ibyte] = 5;
                     ibyte++;        //InCnt(IN2)
 
-                    NoOfBytes[ibyte] = 0;
+                    dataBuffer[ibyte] = 0;
                     ibyte++;        //InStart
 
-                    NoOfBytes[ibyte] = 1;
+                    dataBuffer[ibyte] = 1;
                     ibyte++;        //OutCnt(OUT1)
 
-                    NoOfBytes[ibyte] = (byte)RegR[i];
+                    dataBuffer[ibyte] = (byte)RegR[i];
                     ibyte++;        // Pointer=Read
 
-                    NoOfBytes[ibyte] = 0;
+                    dataBuffer[ibyte] = 0;
                     ibyte++;        // OutStart(Not:0x00)
 
-                    NoOfBytes[ibyte] = 0;
+                    dataBuffer[ibyte] = 0;
                     ibyte++;        // FILL
 
-                    NoOfBytes[ibyte] = 0;
+                    dataBuffer[ibyte] = 0;
                     ibyte++;        // FIll
 
-                    NoOfBytes[ibyte] = 0;
+                    dataBuffer[ibyte] = 0;
                     ibyte++;        // FILL
 
-                    NoOfBytes[ibyte] = 0;
+                    dataBuffer[ibyte] = 0;
                     ibyte++;        // FILL
 
-                    NoOfBytes[ibyte] = 128;
+                    dataBuffer[ibyte] = 128;
                     ibyte++;        //＃Sq
-                    NoOfBytes[ibyte] = 8;
+                    dataBuffer[ibyte] = 8;
                     ibyte++;        // Skipcnt
-                    NoOfBytes[ibyte] = 11;
+                    dataBuffer[ibyte] = 11;
                     ibyte++;        // End-S
                 }
             }
 
-            ret = hFTDI.LSI_Write(NoOfBytes, ibyte);
+            ret = hFTDI.LSI_Write(dataBuffer, ibyte);
             if (ret == FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
             {
-                ret = hFTDI.LSI_Read(ref NoOfBytes, ref readByte);
+                ret = hFTDI.LSI_Read(ref dataBuffer, ref readByte);
                 // The two status replies take 3 bytes each: values at 1..2 and 4..5, low byte
                 // first.
-                RegV_X[0] = (uint)(NoOfBytes[2] * 0x100 + NoOfBytes[1]);
-                RegV_X[1] = (uint)(NoOfBytes[5] * 0x100 + NoOfBytes[4]);
+                RegV_X[0] = (uint)(dataBuffer[2] * 0x100 + dataBuffer[1]);
+                RegV_X[1] = (uint)(dataBuffer[5] * 0x100 + dataBuffer[4]);
                 // Register replies begin at offset 8 and come every 6 bytes, with the 4 value
                 // bytes first, low byte first. Reads that were skipped take no slot, so RegV_X for
                 // them is left as it was.
@@ -288,7 +288,7 @@ namespace PCL6115EV
                     {
                         // The read must use the same enable test as the build loop, or values land
                         // in the wrong slots.
-                        RegV_X[i] = (uint)(NoOfBytes[ibyte + 3] * 0x1000000 + NoOfBytes[ibyte + 2] * 0x10000 + NoOfBytes[ibyte + 1] * 0x100 + NoOfBytes[ibyte]);
+                        RegV_X[i] = (uint)(dataBuffer[ibyte + 3] * 0x1000000 + dataBuffer[ibyte + 2] * 0x10000 + dataBuffer[ibyte + 1] * 0x100 + dataBuffer[ibyte]);
                         ibyte += 6;         //IN2U以外５っとばし
                     }
                 }
@@ -300,56 +300,56 @@ namespace PCL6115EV
         public FTD2XX_NET.FTDI.FT_STATUS Write_REG(int RegD, byte Jsc, byte comm)
         {
             FTD2XX_NET.FTDI.FT_STATUS ret = FTD2XX_NET.FTDI.FT_STATUS.FT_OK;
-            byte[] NoOfBytes = new byte[1024];
+            byte[] dataBuffer = new byte[1024];
             int ibyte = 0;
             TBytes RegD4 = new TBytes();
 
             RegD4.Word = RegD;
 
-            NoOfBytes[ibyte] = 128;
+            dataBuffer[ibyte] = 128;
             ibyte++;        //＃Rd
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        //＃Wr
-            NoOfBytes[ibyte] = 11;
+            dataBuffer[ibyte] = 11;
             ibyte++;        //常時１１
 
-            NoOfBytes[ibyte] = 17;
+            dataBuffer[ibyte] = 17;
             ibyte++;        //コード(STX)
 
-            NoOfBytes[ibyte] = 5;
+            dataBuffer[ibyte] = 5;
             ibyte++;        //InCnt(IN2)
 
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        //InStart
 
-            NoOfBytes[ibyte] = Jsc;
+            dataBuffer[ibyte] = Jsc;
             ibyte++;        //OutCnt(OUT1)
 
-            NoOfBytes[ibyte] = comm;
+            dataBuffer[ibyte] = comm;
             ibyte++;        // OutStart(Not:0x00)
 
             // Bytes go out low byte first through TBytes, so RegD 0x80001D40 is sent as 40 1D 00
             // 80.
-            NoOfBytes[ibyte] =RegD4.Byte0;
+            dataBuffer[ibyte] =RegD4.Byte0;
             ibyte++;        //  OutSTART+１
 
-            NoOfBytes[ibyte] = RegD4.Byte1;
+            dataBuffer[ibyte] = RegD4.Byte1;
             ibyte++;            //  OutSTART+２
 
-            NoOfBytes[ibyte] = RegD4.Byte2;
+            dataBuffer[ibyte] = RegD4.Byte2;
             ibyte++;            //  OutSTART+３
 
-            NoOfBytes[ibyte] = RegD4.Byte3;
+            dataBuffer[ibyte] = RegD4.Byte3;
             ibyte++;        // OutSATRT+４
 
-            NoOfBytes[ibyte] = 128;
+            dataBuffer[ibyte] = 128;
             ibyte++;        // ＃Sq  
-            NoOfBytes[ibyte] = 8;
+            dataBuffer[ibyte] = 8;
             ibyte++;        // Skipcnt
-            NoOfBytes[ibyte] = 11;
+            dataBuffer[ibyte] = 11;
             ibyte++;        // End-S
 
-            ret = hFTDI.LSI_Write(NoOfBytes, ibyte);
+            ret = hFTDI.LSI_Write(dataBuffer, ibyte);
 
             return ret;
         }
@@ -396,40 +396,40 @@ namespace PCL6115EV
         public FTD2XX_NET.FTDI.FT_STATUS Write_COM(byte Jsc, byte comm)
         {
             FTD2XX_NET.FTDI.FT_STATUS ret = FTD2XX_NET.FTDI.FT_STATUS.FT_OK;
-            byte[] NoOfBytes = new byte[1024];
+            byte[] dataBuffer = new byte[1024];
             int ibyte = 0;
 
-            NoOfBytes[ibyte] = 128;
+            dataBuffer[ibyte] = 128;
             ibyte++;        //＃Rd
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        //＃Wr
-            NoOfBytes[ibyte] = 11;
+            dataBuffer[ibyte] = 11;
             ibyte++;        //常時１１
 
-            NoOfBytes[ibyte] = 17;
+            dataBuffer[ibyte] = 17;
             ibyte++;        //コード(STX)
 
-            NoOfBytes[ibyte] = 1;
+            dataBuffer[ibyte] = 1;
             ibyte++;        //InCnt(IN2)
 
-            NoOfBytes[ibyte] = 0;
+            dataBuffer[ibyte] = 0;
             ibyte++;        //InStart
 
-            NoOfBytes[ibyte] = Jsc;
+            dataBuffer[ibyte] = Jsc;
             ibyte++;        //OutCnt(OUT1)
 
-            NoOfBytes[ibyte] = comm;
+            dataBuffer[ibyte] = comm;
             ibyte++;        // OutStart(Not:0x00)
 
 
-            NoOfBytes[ibyte] = 128;
+            dataBuffer[ibyte] = 128;
             ibyte++;        // ＃Sq  
-            NoOfBytes[ibyte] = 8;
+            dataBuffer[ibyte] = 8;
             ibyte++;        // Skipcnt
-            NoOfBytes[ibyte] = 11;
+            dataBuffer[ibyte] = 11;
             ibyte++;        // End-S
 
-            ret = hFTDI.LSI_Write(NoOfBytes, ibyte);
+            ret = hFTDI.LSI_Write(dataBuffer, ibyte);
 
             return ret;
         }
