@@ -480,7 +480,7 @@ namespace PCL6115EV
             this.cb_pmd.Name = "cb_pmd";
             this.cb_pmd.Size = new System.Drawing.Size(282, 20);
             this.cb_pmd.TabIndex = 0;
-            this.cb_pmd.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.comboBox1_DrawItem);
+            this.cb_pmd.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cb_pmd_DrawItem);
             // 
             // imageList1
             // 

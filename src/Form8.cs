@@ -36,7 +36,7 @@ namespace PCL6115EV
             }
         }
 
-        private void comboBox1_DrawItem(object sender, DrawItemEventArgs e)
+        private void cb_pmd_DrawItem(object sender, DrawItemEventArgs e)
         {
             if (!cb_pmd.DroppedDown)
             {

@@ -85,10 +85,10 @@ namespace PCL6115EV
         //決まり
         private void button1_Click(object sender, EventArgs e)
         {
-            uint chSel = GetRegVal();
+            uint regVal = GetRegVal();
             fm1.JSel = 1;
             fm1.comm_t.Enabled = true;
-            fm1.Set_comm_t(chSel, fm1.gidx);
+            fm1.Set_comm_t(regVal, fm1.gidx);
             fm1.CommandExe();
 
             Close();
