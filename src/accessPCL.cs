@@ -159,7 +159,7 @@ namespace PCL6115EV
             }
             // Four reply bytes from index 2 form the register, low byte first; for
             // 0x44,0x33,0x22,0x11 REGX is 0x11223344. REGY is never assigned.
-            REGX = (uint)((uint)(dataBuffer[5] * 0x1000000) + (uint)(dataBuffer[4] * 0x10000) + (uint)(dataBuffer[3] * 0x100) + (uint)dataBuffer[2]);
+            REGX = (uint)(dataBuffer[5] * 0x1000000 + dataBuffer[4] * 0x10000 + dataBuffer[3] * 0x100 + dataBuffer[2]);
 
             return ret;
         }

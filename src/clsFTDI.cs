@@ -16,9 +16,7 @@ namespace PCL6115EV
         //===USB ド ライ ブ 検出 オ ー プ ン & USBリセット実行 & 40Mhgz使用===
         public FTD2XX_NET.FTDI.FT_STATUS LSI_Open(String description)
         {
-            FTD2XX_NET.FTDI.FT_STATUS ret = new FTD2XX_NET.FTDI.FT_STATUS();
-
-            ret = ftHandle.OpenByDescription(description);
+            FTD2XX_NET.FTDI.FT_STATUS ret = ftHandle.OpenByDescription(description);
             // If opening fails, the handle is not open, so it is not closed.
             if (!ftHandle.IsOpen)
             {
@@ -56,7 +54,7 @@ namespace PCL6115EV
                 return ret;
             }
 
-            uint numBytesToWrite;
+            int numBytesToWrite;
             uint numBytesWritten;
             // 0x86 sets the clock divisor, followed by its low and high bytes.
             byte[] ftCommandSet = new byte[3] { 0x86, 0x02, 0x00 };
@@ -64,7 +62,7 @@ namespace PCL6115EV
             //クロック分周設定
             numBytesToWrite = 3;
             numBytesWritten = 0;
-            ret = ftHandle.Write(ftCommandSet, (int)numBytesToWrite, ref numBytesWritten);
+            ret = ftHandle.Write(ftCommandSet, numBytesToWrite, ref numBytesWritten);
             if (ret != FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
             {
                 ftHandle.Close();
@@ -75,7 +73,7 @@ namespace PCL6115EV
             ftCommandSet[0] = 0x80;
             ftCommandSet[1] = 0x08;
             ftCommandSet[2] = 0x0B;
-            ret = ftHandle.Write(ftCommandSet, (int)numBytesToWrite, ref numBytesWritten);
+            ret = ftHandle.Write(ftCommandSet, numBytesToWrite, ref numBytesWritten);
             if (ret != FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
             {
                 ftHandle.Close();
@@ -86,7 +84,7 @@ namespace PCL6115EV
             ftCommandSet[0] = 0x8A;
             numBytesToWrite = 1;
             numBytesWritten = 0;
-            ret = ftHandle.Write(ftCommandSet, (int)numBytesToWrite, ref numBytesWritten);
+            ret = ftHandle.Write(ftCommandSet, numBytesToWrite, ref numBytesWritten);
             if (ret != FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
             {
                 ftHandle.Close();
@@ -100,15 +98,7 @@ namespace PCL6115EV
         //=== クローズ ===================================
         public FTD2XX_NET.FTDI.FT_STATUS LSI_Close()
         {
-            FTD2XX_NET.FTDI.FT_STATUS ret = new FTD2XX_NET.FTDI.FT_STATUS();
-
-            ret = ftHandle.Close();
-            if (ftHandle.IsOpen)
-            {
-                return ret;
-            }
-
-            return ret;
+            return ftHandle.Close();
         }
 
         //=== 送信 ===　USBFT232H使用時にチョットずれてるかもしれない  =========
