@@ -13,7 +13,7 @@ namespace PCL6115EV
         /// </summary>
         public static FTD2XX_NET.FTDI ftHandle = new FTD2XX_NET.FTDI();
 
-        //===USB ド ライ ブ 検出 オ ー プ ン & USBリセット実行 & 40Mhgz使用===
+        //===USBドライブ検出オープン & USBリセット実行 & 40Mhgz使用===
         public FTD2XX_NET.FTDI.FT_STATUS LSI_Open(String description)
         {
             FTD2XX_NET.FTDI.FT_STATUS ret = ftHandle.OpenByDescription(description);
